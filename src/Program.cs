@@ -21,13 +21,13 @@ static class AppLauncher
     {
         Application.EnableVisualStyles();
     }
-    internal static void SetTextRenderingCompatibility(bool b)
+    internal static void SetTextRenderingCompatibility(bool useCompatibleTextRendering)
     {
-        Application.SetCompatibleTextRenderingDefault(b);
+        Application.SetCompatibleTextRenderingDefault(useCompatibleTextRendering);
     }
-    internal static void RunMainForm(Form b)
+    internal static void RunMainForm(Form mainForm)
     {
-        Application.Run(b);
+        Application.Run(mainForm);
     }
     internal static void ExitApplication()
     {

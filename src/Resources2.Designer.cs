@@ -49,23 +49,23 @@ internal class Resources2
         }
     }
 
-    internal static global::System.Type GetTypeOf(global::System.RuntimeTypeHandle b)
+    internal static global::System.Type GetTypeOf(global::System.RuntimeTypeHandle handle)
     {
-        return global::System.Type.GetTypeFromHandle(b);
+        return global::System.Type.GetTypeFromHandle(handle);
     }
 
-    internal static global::System.Reflection.Assembly GetAssembly(global::System.Type b)
+    internal static global::System.Reflection.Assembly GetAssembly(global::System.Type type)
     {
-        return b.Assembly;
+        return type.Assembly;
     }
 
-    internal static global::System.Resources.ResourceManager CreateResourceManager(string b, global::System.Reflection.Assembly f)
+    internal static global::System.Resources.ResourceManager CreateResourceManager(string baseName, global::System.Reflection.Assembly assembly)
     {
-        return new global::System.Resources.ResourceManager(b, f);
+        return new global::System.Resources.ResourceManager(baseName, assembly);
     }
 
-    internal static object GetResourceObject(global::System.Resources.ResourceManager b, string f, global::System.Globalization.CultureInfo q)
+    internal static object GetResourceObject(global::System.Resources.ResourceManager manager, string name, global::System.Globalization.CultureInfo culture)
     {
-        return b.GetObject(f, q);
+        return manager.GetObject(name, culture);
     }
 }

@@ -12,8 +12,8 @@ namespace DriverPos.Properties
 
         private static Settings defaultInstance = (((Settings)(Synchronize(new Settings()))));
 
-        internal static global::System.Configuration.SettingsBase Synchronize(global::System.Configuration.SettingsBase b) {
-            return global::System.Configuration.SettingsBase.Synchronized(b);
+        internal static global::System.Configuration.SettingsBase Synchronize(global::System.Configuration.SettingsBase settings) {
+            return global::System.Configuration.SettingsBase.Synchronized(settings);
         }
     }
 }
